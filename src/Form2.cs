@@ -149,7 +149,7 @@ namespace SMSSample
             // Separate group names for a name after and before the number let the trailing one
             // take precedence below.
             string regex_nome_a = @"(" + regex_sep + regex_nome_1.Replace("nome", "nomeA") + @")?";
-            string regex_nome_b = @"(" + regex_nome_1.Replace("nome", "nomeB") + regex_sep + @")?"; // Se o nome antes do número. Não será exportado por algum software, mas por importação manual, sim.
+            string regex_nome_b = @"(" + regex_nome_1.Replace("nome", "nomeB") + @"\s*[,;]\s*)?"; // Se o nome antes do número, seguido de separador. Não será exportado por algum software, mas por importação manual, sim.
 
             // Not anchored, so a match anywhere in the line is enough. "11,91234-5678,Ana" gives
             // DDD "11", Celular "912345678" and Nome "Ana".
@@ -414,8 +414,8 @@ namespace SMSSample
                     }
 
                     string[] ret = resp.Split('|');
-                    // Entries from index 2 on hold the DDD at characters 2–3 and the mobile at
-                    // 4–11. An entry containing "=0" counts as sent. aux only moves forward, so
+                    // Entries from index 2 on hold the DDD at characters 2–3 and the mobile from
+                    // character 4 up to '='. An entry containing "=0" counts as sent. aux only moves forward, so
                     // replies are matched in sending order, and an entry with no match uses up the
                     // remaining params.
                     if (ret[0] == "ARRAY")
@@ -425,7 +425,7 @@ namespace SMSSample
                         {
                             while (aux < count)
                             {
-                                if (wsParams[aux].row["DDD"].ToString() == ret[cnt + 2].Substring(2, 2) && wsParams[aux].row["Celular"].ToString() == ret[cnt + 2].Substring(4, 8))
+                                if (wsParams[aux].row["DDD"].ToString() == ret[cnt + 2].Substring(2, 2) && wsParams[aux].row["Celular"].ToString() == ret[cnt + 2].Substring(4, ret[cnt + 2].IndexOf('=') - 4))
                                 {
                                     if (ret[cnt + 2].Contains("=0"))
                                     {

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace SMSSample
+{
+    public partial class FormAjuda : Form
+    {
+        public FormAjuda()
+        {
+            InitializeComponent();
+        }
+    }
+}
