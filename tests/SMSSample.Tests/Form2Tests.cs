@@ -231,8 +231,8 @@ namespace SMSSample.Tests
             txt.Text = new string('a', 160);
             var letra = new KeyPressEventArgs('a');
             var apagar = new KeyPressEventArgs('\b');
-            typeof(Form2).GetMethod("txtMensagem_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { txt, letra });
-            typeof(Form2).GetMethod("txtMensagem_KeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { txt, apagar });
+            Clicar(f, "txtMensagem_KeyPress", txt, letra);
+            Clicar(f, "txtMensagem_KeyPress", txt, apagar);
             Assert.True(letra.Handled);
             Assert.False(apagar.Handled);
             Fechar(f);

@@ -40,6 +40,9 @@ namespace SMSSample.Tests
             return (T)f.GetType().GetField(nome, Privado).GetValue(f);
         }
 
+        /// <summary>
+        /// Runs one of Form2's event handlers, as its control would.
+        /// </summary>
         public static void Clicar(Form2 f, string handler, object sender = null, EventArgs e = null)
         {
             typeof(Form2).GetMethod(handler, Privado).Invoke(f, new object[] { sender, e ?? EventArgs.Empty });
