@@ -233,8 +233,9 @@ namespace SMSSample
 
                     // Batch size is the first credit value capped at 50: a third field of "30,..."
                     // gives 30, and "120,..." gives 50. A reply with fewer than three '|' fields
-                    // keeps 50.
-                    bulkSize = (nMaxCreds < 50 ? nMaxCreds : 50);
+                    // keeps 50. No credits left gives 1, so each number left goes alone and the
+                    // gateway's refusal is logged.
+                    bulkSize = (nMaxCreds < 1 ? 1 : nMaxCreds < 50 ? nMaxCreds : 50);
                 }
             }
             else
@@ -257,68 +258,77 @@ namespace SMSSample
             var bulk = false;
             bulkEnabled = 1;
 
-            var wss = ServiceFactory.Get();
-            var resx = wss.recursos(Program.formAutentica.getUsuario(), Program.formAutentica.getSenha());
-            if (resx.Contains("nSMS"))
+            try
             {
-                // Batches send one text built from the first recipient, so #nome# and #rand# would
-                // not vary per recipient. Any '#' in the message keeps sending one by one.
-                if (!txtMensagem.Text.Contains("#"))
+                var wss = ServiceFactory.Get();
+                var resx = wss.recursos(Program.formAutentica.getUsuario(), Program.formAutentica.getSenha());
+                if (resx.Contains("nSMS"))
                 {
-                    bulk = true;
-                    bulkEnabled = obterMaxCreditos(bulk);
+                    // Batches send one text built from the first recipient, so #nome# and #rand# would
+                    // not vary per recipient. Any '#' in the message keeps sending one by one.
+                    if (!txtMensagem.Text.Contains("#"))
+                    {
+                        bulk = true;
+                        bulkEnabled = obterMaxCreditos(bulk);
+                    }
+                }
+
+                // Sized for the first batch, and again for each next one below.
+                var wsParams = new WSParams[bulkEnabled];
+
+                // Zero marks a run as active. The loop below runs only while the flag stays zero, so
+                // any Increment (the Cancel button, an empty reply, an exception, stop-on-error) ends
+                // it after the current row or batch.
+                Interlocked.Exchange(ref ABORTARTHREAD, 0);
+            
+                while (iRow < this.dsDados.Tables["Telefones"].Rows.Count && Interlocked.Read(ref ABORTARTHREAD) == 0)
+                {
+                    dr = this.dsDados.Tables["Telefones"].Rows[iRow++];
+
+                    // Fields of a deleted row cannot be read, so it is skipped before any access, and
+                    // the check below still sends a pending batch when it is the last row.
+                    if (dr.RowState != DataRowState.Deleted && dr["Enviar"].ToString () == "S")
+                    {
+                        wsParams[aux].row = dr;
+                        wsParams[aux].usuario = Program.formAutentica.getUsuario();
+                        wsParams[aux].senha = Program.formAutentica.getSenha();
+                        wsParams[aux].mensagem = this.txtMensagem.Text;
+                        // Sequence number shown in the log. aux is incremented first, so with batches
+                        // of 50 the second entry of the third batch (iBulk = 2) gets 2 + 2*50 = 102.
+                        wsParams[aux].number = ++aux + (iBulk * bulkEnabled);
+
+                        // Incrementa o ProgressBar
+                        MethodInvoker incproc = () => { progressBar1.Value+= 1; };
+                        // The worker thread must not touch controls directly. Invoke runs this on the
+                        // UI thread and waits for it.
+                        this.Invoke(incproc);
+                    }
+                    else
+                    {
+                        MethodInvoker incproc = () => { progressBar1.Value += 1; };
+                        this.Invoke(incproc);
+                    }
+
+                    // Send when the batch is full or the table's last row was just read, since iRow
+                    // was already advanced. aux > 0 keeps an empty batch from being sent when the
+                    // trailing rows are unmarked.
+                    if (aux > 0 && (aux % bulkEnabled == 0 || iRow == this.dsDados.Tables["Telefones"].Rows.Count))
+                    {
+                        SenderThread(wsParams, aux);
+                        aux = 0;
+                        iBulk++;
+                        // Credits are read again after each batch, so the next batch is sized by what
+                        // the account has left.
+                        bulkEnabled = obterMaxCreditos(bulk);
+                        wsParams = new WSParams[bulkEnabled];
+                    }
                 }
             }
-
-            // Sized for the first batch.
-            var wsParams = new WSParams[bulkEnabled];
-
-            // Zero marks a run as active. The loop below runs only while the flag stays zero, so
-            // any Increment (the Cancel button, an empty reply, an exception, stop-on-error) ends
-            // it after the current row or batch.
-            Interlocked.Exchange(ref ABORTARTHREAD, 0);
-            
-            while (iRow < this.dsDados.Tables["Telefones"].Rows.Count && Interlocked.Read(ref ABORTARTHREAD) == 0)
+            catch (Exception ex)
             {
-                dr = this.dsDados.Tables["Telefones"].Rows[iRow++];
-
-                // Fields of a deleted row cannot be read, so it is skipped before any access.
-                if (dr.RowState == DataRowState.Deleted) continue;
-
-                if (dr["Enviar"].ToString () == "S")
-                {
-                    wsParams[aux].row = dr;
-                    wsParams[aux].usuario = Program.formAutentica.getUsuario();
-                    wsParams[aux].senha = Program.formAutentica.getSenha();
-                    wsParams[aux].mensagem = this.txtMensagem.Text;
-                    // Sequence number shown in the log. aux is incremented first, so with batches
-                    // of 50 the second entry of the third batch (iBulk = 2) gets 2 + 2*50 = 102.
-                    wsParams[aux].number = ++aux + (iBulk * bulkEnabled);
-
-                    // Incrementa o ProgressBar
-                    MethodInvoker incproc = () => { progressBar1.Value+= 1; };
-                    // The worker thread must not touch controls directly. Invoke runs this on the
-                    // UI thread and waits for it.
-                    this.Invoke(incproc);
-                }
-                else
-                {
-                    MethodInvoker incproc = () => { progressBar1.Value += 1; };
-                    this.Invoke(incproc);
-                }
-
-                // Send when the batch is full or the table's last row was just read, since iRow
-                // was already advanced. aux > 0 keeps an empty batch from being sent when the
-                // trailing rows are unmarked.
-                if (aux > 0 && (aux % bulkEnabled == 0 || iRow == this.dsDados.Tables["Telefones"].Rows.Count))
-                {
-                    SenderThread(wsParams, aux);
-                    aux = 0;
-                    iBulk++;
-                    // Credits are read again after each batch, so the next batch is sized by what
-                    // the account has left.
-                    bulkEnabled = obterMaxCreditos(bulk);
-                }
+                // The web service unreachable, or a reply that can't be read, ends the run here
+                // and the screen is unlocked below.
+                MessageBox.Show("ERRO!!! " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             // Envia o comando para desbloquear a tela
@@ -442,9 +452,9 @@ namespace SMSSample
                             }
                         }
                     }
-                    else if (chkStopOnError.Checked)
+                    else
                     {
-                        Interlocked.Increment(ref ABORTARTHREAD);
+                        if (chkStopOnError.Checked) Interlocked.Increment(ref ABORTARTHREAD);
                         resp = "|||" + DateTime.Now.ToString() + "|" + resp;
                         this.Invoke(new MethodInvoker(() => this.listResult.AppendText(resp + "\r\n")));
                     }

@@ -159,6 +159,21 @@ namespace SMSSample.Tests
             Fechar(f);
         }
 
+        [Fact]
+        public void Envio_em_lote_sem_creditos_segue_um_a_um_e_registra_a_recusa()
+        {
+            Form2 f = Abrir();
+            DataTable t = Telefones(f, "11;912345678;Ana;S", "11;87654321;Bia;S", "21;987654321;Caio;S", "21;987650000;Davi;S");
+            string[] enviados;
+            string[] log = Enviar(f, "dois", "Oi", out enviados);
+
+            Assert.Equal(new[] { "11;912345678;Oi", "11;87654321;Oi" }, enviados);
+            Assert.Equal(new[] { "N", "N", "S", "S" }, Coluna(t, "Enviar"));
+            Assert.Equal(3, log.Length);
+            Assert.EndsWith("|3,Créditos insuficientes", log[2]);
+            Fechar(f);
+        }
+
         [Theory]
         [InlineData("lote", "Oi #nome#")]
         [InlineData("demo", "Oi")]
