@@ -114,9 +114,9 @@ namespace SMSSample
             this.txtMensagem.Size = new System.Drawing.Size(475, 56);
             this.txtMensagem.TabIndex = 9;
             this.txtMensagem.TextChanged += new System.EventHandler(this.txtMensagem_TextChanged);
-            this.txtMensagem.MouseLeave += new System.EventHandler(this.textBox3_MouseLeave);
+            this.txtMensagem.MouseLeave += new System.EventHandler(this.txtMensagem_MouseLeave);
             this.txtMensagem.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtMensagem_KeyPress);
-            this.txtMensagem.MouseEnter += new System.EventHandler(this.textBox3_MouseEnter);
+            this.txtMensagem.MouseEnter += new System.EventHandler(this.txtMensagem_MouseEnter);
             // 
             // listResult
             // 

@@ -498,7 +498,7 @@ namespace SMSSample
             }
         }
 
-        private void textBox3_MouseEnter(object sender, EventArgs e)
+        private void txtMensagem_MouseEnter(object sender, EventArgs e)
         {
             this.lblHint.Text = "Escreva o texto a ser enviado, com no máximo 160 caracteres. \r\nVariáveis:\r\n#nome# - Substitui pelo nome no cadastro\r\n#rand# - Gera um conjunto de carateres";
             this.lblHint.Top = ((TextBox)sender).Top + ((TextBox)sender).Height + 10;
@@ -506,7 +506,7 @@ namespace SMSSample
             this.lblHint.Visible = true;
         }
 
-        private void textBox3_MouseLeave(object sender, EventArgs e)
+        private void txtMensagem_MouseLeave(object sender, EventArgs e)
         {
             this.lblHint.Visible = false;
         }
