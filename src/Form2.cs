@@ -157,13 +157,13 @@ namespace SMSSample
             this.listResult.Text = "";
             if (openFileDialog2.ShowDialog() == DialogResult.OK)
             {
-                var looong = File.ReadAllLines(openFileDialog2.FileName);
+                var linhas = File.ReadAllLines(openFileDialog2.FileName);
 
                 progressBar1.Minimum = 0;
                 progressBar1.Value = 0;
-                progressBar1.Maximum = looong.Length;
+                progressBar1.Maximum = linhas.Length;
 
-                foreach (var linha in looong)
+                foreach (var linha in linhas)
                 {
                     Match m = null;
                     if (pCsv.IsMatch(linha))
