@@ -261,8 +261,8 @@ namespace SMSSample
             try
             {
                 var wss = ServiceFactory.Get();
-                var resx = wss.recursos(Program.formAutentica.getUsuario(), Program.formAutentica.getSenha());
-                if (resx.Contains("nSMS"))
+                var recursos = wss.recursos(Program.formAutentica.getUsuario(), Program.formAutentica.getSenha());
+                if (recursos.Contains("nSMS"))
                 {
                     // Batches send one text built from the first recipient, so #nome# and #rand# would
                     // not vary per recipient. Any '#' in the message keeps sending one by one.
