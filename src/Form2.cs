@@ -256,7 +256,6 @@ namespace SMSSample
             DataRow dr;
 
             var bulk = false;
-            bulkEnabled = 1;
 
             try
             {
