@@ -522,7 +522,7 @@ namespace SMSSample
         private void txtMensagem_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Backspace (8) is still allowed at the limit.
-            if (this.txtMensagem.Text.Length >= 160 && e.KeyChar != 8)
+            if (this.txtMensagem.Text.Length >= this.txtMensagem.MaxLength && e.KeyChar != 8)
             {
                 e.Handled = true;
             }
@@ -531,7 +531,7 @@ namespace SMSSample
         private void txtMensagem_TextChanged(object sender, EventArgs e)
         {
             // With 150 characters typed this shows "10 caracteres restantes".
-            int total = 160 - this.txtMensagem.Text.Length;
+            int total = this.txtMensagem.MaxLength - this.txtMensagem.Text.Length;
             this.lblContaChar.Text = total.ToString() + " caracteres restantes";
         }
 
